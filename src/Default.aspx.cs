@@ -11,12 +11,12 @@ namespace WebApplication1
             RadAjaxManager ajaxManager = RadAjaxManager.GetCurrent(Page);
             // Page_Load runs on every request, so the handler must be attached again each time to
             // receive the request.
-            ajaxManager.AjaxRequest += new RadAjaxControl.AjaxRequestDelegate(RadAjaxPanel1_AjaxRequest);
+            ajaxManager.AjaxRequest += new RadAjaxControl.AjaxRequestDelegate(RadAjaxManager1_AjaxRequest);
             // Lets requests raised through the manager refresh RadEditor1 on the client.
             ajaxManager.AjaxSettings.AddAjaxSetting(ajaxManager, RadEditor1);
         }
 
-        protected void RadAjaxPanel1_AjaxRequest(object sender, AjaxRequestEventArgs e)
+        protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
         {
             // Get event name and arguments from the Request data
             string eventName = null, eventArgs = null;
