@@ -38,8 +38,6 @@ namespace WebApplication1
             }
 
             // Specific ajax methods/server events handling
-            Site mp = (Site)this.Master;
-
             switch (eventName)
             {
 
@@ -50,10 +48,9 @@ namespace WebApplication1
 
                 case "EditorIsDirty-":
                     {
-                        string isDirty = eventArgs;
                         // Only the exact lowercase "true" counts as dirty, matching BoolTrue.
-                        bool boolIsDirty = isDirty == "true";
-                        if (boolIsDirty)
+                        bool isDirty = eventArgs == "true";
+                        if (isDirty)
                         {
                             ;
                         }
