@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Web.UI;
 
-// WebForm1.cs imports this namespace and uses nothing from it.
+// WebForm1.aspx.cs imports this namespace and uses nothing from it.
 namespace Telerik.Web.UI.Widgets { internal class Placeholder { } }
 
 namespace Telerik.Web.UI
